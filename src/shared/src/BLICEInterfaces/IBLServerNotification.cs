@@ -1,0 +1,5 @@
+namespace BLServicesBaseInterfaces {
+    public interface IBLServerNotification {
+        void Quit();
+    }
+}
